@@ -1,0 +1,6 @@
+namespace PlaceMint.Manager
+{
+public interface IFileNotFound
+{
+}
+}

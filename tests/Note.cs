@@ -1,0 +1,8 @@
+using PlaceMint.Manager;
+namespace PlaceMint.Tests
+{
+public class Note : IFileNotFound
+{
+  public string Text;
+}
+}
